@@ -11,7 +11,7 @@ namespace ListPrinter
 {
     public enum OutputType
     {
-        File,
+        SaveAs,
         Printer
     }
     public enum ListAlign

@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Toolbox;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ListPrinter.Tests
+{
+    /// <summary>
+    /// Joins the program's parts as App.Main does, with the log and the files in a folder of its own.
+    /// </summary>
+    internal sealed class Program : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public Program(bool window = false)
+        {
+            Directory.CreateDirectory(Folder);
+            App.Log = new BLog(Path.Combine(Folder, "ListPrinter.log"));
+            App.Generator = new ListGenerator();
+            App.ListProject = null;
+            App.MainForm = null;
+            FN.FileName = null;
+            FN.Modified = false;
+            FN.SetLanguage("de");
+            if (window)
+            {
+                App.MainForm = new frmListPrinter();
+                App.MainForm.Show();
+            }
+        }
+
+        public string Write(string name, params string[] lines)
+        {
+            string path = Path.Combine(Folder, name);
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        public string Log
+        {
+            get { return File.Exists(App.Log.FileName) ? File.ReadAllText(App.Log.FileName) : ""; }
+        }
+
+        /// <summary>
+        /// Answers the next message box with the given button, then runs the action that shows it.
+        /// </summary>
+        public static void Answer(DialogResult answer, Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form != App.MainForm && form.Modal)
+                    {
+                        timer.Stop();
+                        form.DialogResult = answer;
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+        }
+
+        public void Dispose()
+        {
+            FN.Modified = false;
+            if (App.MainForm != null)
+            {
+                App.MainForm.Close();
+                App.MainForm.Dispose();
+                App.MainForm = null;
+            }
+            Directory.Delete(Folder, true);
+        }
+    }
+}

@@ -67,9 +67,9 @@ namespace ListPrinter {
     internal static bool Load(string[] Filenames) {
       bool ret = false;
       try {
-        // Each call replaces the lines; all files named in one call are appended in order into one
-        // list.
-        App.Generator.Lines.Clear();
+        // Each call replaces the lines and the column widths; all files named in one call are
+        // appended in order into one list.
+        App.Generator.Clear();
 
         foreach(string aFilename in Filenames) {
           string[] files = null;
@@ -636,7 +636,7 @@ namespace ListPrinter {
     /// </summary>
     private static string GetTextSeparator() {
       if(App.ListProject == null) {
-        return ListPrinter.Properties.Settings.Default.ProjectTextSeparator;
+        return ListPrinter.Properties.Settings.Default.ProjectTextSeparator.Replace("&TAB", "\t");
       }
       return App.ListProject.GetTextSeparator();
     }
@@ -647,9 +647,7 @@ namespace ListPrinter {
       if(App.ListProject == null) {
         return ListPrinter.Properties.Settings.Default.ProjectCsvSeparator;
       }
-      // The CSV separator falls back to the settings only when there is no project; with a project
-      // the project's text separator is returned.
-      return App.ListProject.GetTextSeparator();
+      return App.ListProject.GetCsvSeparator();
     }
   }
 }

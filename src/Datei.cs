@@ -365,8 +365,7 @@ namespace ListPrinter
         }
 
         /// <summary>
-        /// Writes this project's values into the given item, which must not be null. The text and
-        /// CSV separators are not copied, so the target keeps its own.
+        /// Writes this project's values into the given item, which must not be null.
         /// </summary>
         public void Copy(ProjectItem item)
         {
@@ -374,6 +373,8 @@ namespace ListPrinter
             item.Spaces = iSpaces;
             item.LastHeader = iLastHeader;
             item.InputFileName = sInputFileName;
+            item.TextSeparator = sTextSeparator;
+            item.CsvSeparator = sCsvSeparator;
             item.OutpuFileName = sOutputFileName;
             // New structs are built from text and alignment, so the target does not share the line
             // array of the first page.
@@ -384,7 +385,7 @@ namespace ListPrinter
 
         /// <summary>
         /// Fields joined with "|". Texts and file names may themselves contain "|", so the result
-        /// cannot be split back into fields reliably; the separators are not included.
+        /// cannot be split back into fields reliably.
         /// </summary>
         public override string ToString()
         {
@@ -393,6 +394,8 @@ namespace ListPrinter
             aList.Add(iSpaces.ToString());
             aList.Add(iLastHeader.ToString());
             aList.Add(sInputFileName);
+            aList.Add(sTextSeparator);
+            aList.Add(sCsvSeparator);
             aList.Add(sOutputFileName);
             aList.Add(oHeadLine.ToString());
             aList.Add(oFootLine.ToString());

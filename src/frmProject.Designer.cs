@@ -875,6 +875,14 @@ namespace ListPrinter
             // 
             this.cmsContext.AccessibleDescription = null;
             this.cmsContext.AccessibleName = null;
+            this.cmsContext.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menCut,
+            this.toolStripSeparator3,
+            this.menCopy,
+            this.menPaste,
+            this.menDelete,
+            this.toolStripSeparator4,
+            this.menUndo});
             resources.ApplyResources(this.cmsContext, "cmsContext");
             this.cmsContext.BackgroundImage = null;
             this.cmsContext.Font = null;

@@ -44,9 +44,9 @@ namespace ListPrinter.Tests
         }
 
         /// <summary>
-        /// Answers the next message box with the given button, then runs the action that shows it.
+        /// Runs the action; once it shows a modal dialog or message box, hands that to onDialog.
         /// </summary>
-        public static void Answer(DialogResult answer, Action action)
+        public static void WhileOpen(Action<Form> onDialog, Action action)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
@@ -56,7 +56,7 @@ namespace ListPrinter.Tests
                     if (form != App.MainForm && form.Modal)
                     {
                         timer.Stop();
-                        form.DialogResult = answer;
+                        onDialog(form);
                         return;
                     }
                 }
@@ -64,6 +64,21 @@ namespace ListPrinter.Tests
             timer.Start();
             action();
             timer.Dispose();
+        }
+
+        public static void Answer(DialogResult answer, Action action)
+        {
+            WhileOpen(form => form.DialogResult = answer, action);
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static ToolStripItem Menu(string menu, string item)
+        {
+            return ((ToolStripMenuItem)App.MainForm.MainMenuStrip.Items[menu]).DropDownItems[item];
         }
 
         public void Dispose()

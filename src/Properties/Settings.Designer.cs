@@ -15,6 +15,13 @@ namespace ListPrinter.Properties {
             if (string.IsNullOrEmpty(this.ProjectCsvSeparator)) {
                 this.ProjectCsvSeparator = System.Windows.Forms.Application.CurrentCulture.TextInfo.ListSeparator;
             }
+            if (string.IsNullOrEmpty(this.UserEditor)) {
+                this.UserEditor = null;
+            }
+            // Mono saves a setting still at its default as an empty value, so each is set once.
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
+                this[property.Name] = this[property.Name];
+            }
         }
         
         public static Settings Default {

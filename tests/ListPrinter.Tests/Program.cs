@@ -17,6 +17,7 @@ namespace ListPrinter.Tests
         public Program(bool window = false)
         {
             Directory.CreateDirectory(Folder);
+            ForgetSettings();
             App.Log = new BLog(Path.Combine(Folder, "ListPrinter.log"));
             App.Generator = new ListGenerator();
             App.ListProject = null;
@@ -29,6 +30,22 @@ namespace ListPrinter.Tests
                 App.MainForm = new frmListPrinter();
                 App.MainForm.Show();
             }
+        }
+
+        /// <summary>
+        /// Starts from no stored user settings, as on a first start.
+        /// </summary>
+        public static void ForgetSettings()
+        {
+            string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (string company in Directory.GetDirectories(data))
+            {
+                foreach (string folder in Directory.GetDirectories(company, "ListPrinter.Tests*"))
+                {
+                    Directory.Delete(folder, true);
+                }
+            }
+            ListPrinter.Properties.Settings.Default.Reload();
         }
 
         public string Write(string name, params string[] lines)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Toolbox;
 
@@ -12,6 +13,12 @@ namespace ListPrinter.Tests
     /// </summary>
     internal sealed class Program : IDisposable
     {
+        /// <summary>
+        /// The program makes one ListGenerator a process, and under Mono only the first
+        /// PrintDocument of a process gets the printer's own paper defaults, so all tests share one.
+        /// </summary>
+        private static readonly ListGenerator Generator = new ListGenerator();
+
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public Program(bool window = false)
@@ -19,7 +26,9 @@ namespace ListPrinter.Tests
             Directory.CreateDirectory(Folder);
             ForgetSettings();
             App.Log = new BLog(Path.Combine(Folder, "ListPrinter.log"));
-            App.Generator = new ListGenerator();
+            App.Generator = Generator;
+            Generator.Clear();
+            Generator.PrintDocument.PrintController = null;
             App.ListProject = null;
             App.MainForm = null;
             FN.FileName = null;
@@ -68,9 +77,9 @@ namespace ListPrinter.Tests
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
             {
-                foreach (Form form in Application.OpenForms)
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form != App.MainForm && form.Modal)
+                    if (form != App.MainForm && !form.IsDisposed && form.Visible && form.Modal)
                     {
                         timer.Stop();
                         onDialog(form);
@@ -79,8 +88,14 @@ namespace ListPrinter.Tests
                 }
             };
             timer.Start();
-            action();
-            timer.Dispose();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
         }
 
         public static void Answer(DialogResult answer, Action action)

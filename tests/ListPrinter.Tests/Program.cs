@@ -47,7 +47,7 @@ namespace ListPrinter.Tests
         public static void ForgetSettings()
         {
             string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            foreach (string company in Directory.GetDirectories(data))
+            foreach (string company in Directory.Exists(data) ? Directory.GetDirectories(data) : new string[0])
             {
                 foreach (string folder in Directory.GetDirectories(company, "ListPrinter.Tests*"))
                 {

@@ -51,5 +51,28 @@ namespace ListPrinter.Tests
                 }
             }
         }
+
+        [Fact]
+        public void CoverPageContextMenuEditsTheText()
+        {
+            using (new Program(window: true))
+            using (frmProject dialog = new frmProject(new ProjectItem(), true))
+            {
+                dialog.Show();
+                TextBox cover = Program.Find<TextBox>(dialog, "txtFirstPage");
+                cover.Text = "Deckblatt";
+                cover.SelectAll();
+                ToolStripItemCollection menu = cover.ContextMenuStrip.Items;
+                Assert.Null(cover.ContextMenu);
+
+                menu["menCut"].PerformClick();
+                Assert.Equal("", cover.Text);
+                menu["menPaste"].PerformClick();
+                Assert.Equal("Deckblatt", cover.Text);
+                cover.Select(0, 4);
+                menu["menDelete"].PerformClick();
+                Assert.Equal("blatt", cover.Text);
+            }
+        }
     }
 }

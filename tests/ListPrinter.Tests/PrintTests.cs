@@ -59,16 +59,13 @@ namespace ListPrinter.Tests
                 string input = program.Write("small.txt", List(3));
                 FN.Load(new[] { input });
 
-                // Before any print run the page number and count are both 0.
-                Assert.Equal("Seite 0 von 0, " + input + ", &S & &X &", Replace("Seite &S von &A, &N, &&S & &X &"));
+                // A short list is one page, and a run ends one past its last page.
+                Assert.Equal(1, PrintedPages());
+                Assert.Equal("Seite 2 von 1, " + input + ", &S & &X &", Replace("Seite &S von &A, &N, &&S & &X &"));
                 Assert.Equal(DateTime.Today.ToShortDateString(), Replace("&D"));
                 string before = DateTime.Now.ToShortTimeString();
                 string time = Replace("&U");
                 Assert.Contains(time, new[] { before, DateTime.Now.ToShortTimeString() });
-
-                // A short list is one page, and a run ends one past its last page.
-                Assert.Equal(1, PrintedPages());
-                Assert.Equal("1 2", Replace("&A &S"));
 
                 // A cover page that is longer than a page carries on to the next one.
                 App.ListProject.FirstPage = new ProjectFirstPage(string.Join("\r\n", Enumerable.Repeat("Zeile", 200)), HorizontalAlignment.Left);

@@ -149,7 +149,11 @@ namespace ListPrinter
             SetPrintParams();
             // The preview opens at the main window's size and position and is modal to it.
             oPrintPreviewDialog.Bounds = App.MainForm.Bounds;
+            // Mono's preview leaves its own preview controller on the shared document; without
+            // putting the old one back, every later Print() would only render preview pages.
+            PrintController oPrintController = oPrintDocument.PrintController;
             oPrintPreviewDialog.ShowDialog(App.MainForm);
+            oPrintDocument.PrintController = oPrintController;
         }
         private void PrintPage(object sender, PrintPageEventArgs e)
         {

@@ -82,11 +82,13 @@ namespace ListPrinter.Tests
                 FN.Load(new[] { program.Write("a.txt", List(10)) });
                 FN.SetMenu();
                 Form preview = null;
+                PrintController before = App.Generator.PrintDocument.PrintController;
 
                 Program.WhileOpen(dialog => { preview = dialog; dialog.DialogResult = DialogResult.Cancel; },
                     () => Program.Menu("menFile", "menPreview").PerformClick());
 
                 Assert.Same(App.Generator.PrintDocument, ((PrintPreviewDialog)preview).Document);
+                Assert.Same(before, App.Generator.PrintDocument.PrintController);
                 Assert.Equal("1", Replace("&A"));
             }
         }

@@ -42,6 +42,17 @@ namespace ListPrinter {
       }
     }
 
+    /// <summary>
+    /// Display information message.
+    /// </summary>
+    /// <param name="message">Message text.</param>
+    internal static void InfoBox(string message) {
+      App.Log.WriteLine(message);
+      if(App.MainForm != null) {
+        MessageBox.Show(App.MainForm, message, null, MessageBoxButtons.OK, MessageBoxIcon.Information);
+      }
+    }
+
     // ------------------- Input / Output ------------------------------
 
     /// <summary>
@@ -157,13 +168,13 @@ namespace ListPrinter {
             string word = cols[i];
             // A cell written as ="..." is kept as left-aligned text even when it looks like a
             // number, e.g. ="007" stays "007" instead of being right-aligned.
-            if(word.StartsWith("=\"") && word.EndsWith("\"")) {
+            if(word.Length > 2 && word.StartsWith("=\"") && word.EndsWith("\"")) {
               // Drops the leading =" (2 chars) and the closing quote (1 char), then turns doubled
               // quotes into single ones.
               li[i] = new ListItem(word.Substring(2, word.Length - 3).Replace("\"\"", "\""), ListAlign.Left);
             }
             else {
-              if(word.StartsWith("\"") && word.EndsWith("\"")) {
+              if(word.Length > 1 && word.StartsWith("\"") && word.EndsWith("\"")) {
                 word = word.Substring(1, word.Length - 2);
               }
               li[i] = NewListItem(word.Replace("\"\"", "\""));
@@ -431,9 +442,10 @@ namespace ListPrinter {
                                               MessageBoxIcon.Question, 
                                               MessageBoxDefaultButton.Button3)) {
           case DialogResult.Yes:
-            // "Yes" runs Save As; the user may still cancel that dialog, yet true is returned.
+            // "Yes" runs Save As; if the user cancels that dialog, the project stays modified and
+            // the caller stops.
             App.MainForm.menSaveAsProject.PerformClick();
-            break;
+            return !Modified;
           // Cancel is the default button, so pressing Enter keeps the current list.
           case DialogResult.Cancel:
             return false;
@@ -520,15 +532,13 @@ namespace ListPrinter {
           }
           else {
             if(App.Generator.Save(App.ListProject.OutpuFileName)) {
-              // In an interactive run the success message also goes through ErrBox, so it is
-              // logged and shown with an error icon.
-              ErrBox(string.Format(ListPrinter.Properties.Resources.LogSaveFile, App.ListProject.OutpuFileName));
+              InfoBox(string.Format(ListPrinter.Properties.Resources.LogSaveFile, App.ListProject.OutpuFileName));
             }
           }
         }
         else {
           if(App.Generator.Print()) {
-            ErrBox(string.Format(ListPrinter.Properties.Resources.LogPrint, GetCurrentProjectName()));
+            InfoBox(string.Format(ListPrinter.Properties.Resources.LogPrint, GetCurrentProjectName()));
           }
         }
       }

@@ -39,6 +39,9 @@ namespace ListPrinter
             oLines = new ListLineCollection(this);
             oPrintDocument = new PrintDocument();
             oPrintDocument.PrintPage += new PrintPageEventHandler(PrintPage);
+            // The preview dialog's own print button prints the document directly, so every run
+            // starts again at page 1.
+            oPrintDocument.BeginPrint += delegate { SetPrintParams(); };
             oPrintPreviewDialog = new PrintPreviewDialog();
             oPrintPreviewDialog.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             oPrintPreviewDialog.Document = oPrintDocument;
@@ -104,6 +107,10 @@ namespace ListPrinter
             iPages = 0;
             iPage = 1;
 
+            if (oPrintFont != null)
+            {
+                oPrintFont.Dispose();
+            }
             oPrintFont = new Font("Courier New", (float)Properties.Settings.Default.GeneralFontSize);
             oPrintDocument.DocumentName = FN.GetCurrentProjectName();
 
@@ -205,6 +212,7 @@ namespace ListPrinter
             using (StringFormat sfFormat = new StringFormat())
             {
                 sfFormat.Alignment = FN.GetAlign(App.ListProject.FirstPage.Alignment);
+                sfFormat.FormatFlags = StringFormatFlags.NoWrap;
                 float fYPosition = fTopMargin + (iLine * fFontHeight);
                 RectangleF rect = new RectangleF(fLeftMargin, fYPosition, fWidthMargin, fYPosition + fFontHeight);
 
@@ -246,16 +254,17 @@ namespace ListPrinter
             {
                 // Page count is fixed once per print run, because iPages is reset to 0 only in
                 // SetPrintParams. The divisor is the number of body lines per page: two for the
-                // heading and its gap, one for the dash row, and one for the gap before the
-                // footer. Example: 60 lines per page, 2 header rows and 102 lines give ceil(100 /
-                // 54) = 2 pages. If the divisor is zero or below, Math.Max still yields at least
-                // 1.
-                iPages = Math.Max(1, (int)Math.Ceiling((double)(this.oLines.Count - App.ListProject.LastHeader) / (double)(iLinesPerPage - 4 - App.ListProject.LastHeader)));
+                // heading and its gap, two for the gap and the footer, and the header rows with
+                // their dash row. Example: 60 lines per page, 2 header rows and 102 lines give
+                // ceil(100 / 53) = 2 pages. If the divisor is zero or below, Math.Max still yields
+                // at least 1.
+                iPages = Math.Max(1, (int)Math.Ceiling((double)(this.oLines.Count - App.ListProject.LastHeader) / (double)(iLinesPerPage - 4 - App.ListProject.LastHeader - (App.ListProject.LastHeader > 0 ? 1 : 0))));
             }
 
             using (StringFormat sfFormat = new StringFormat())
             {
                 sfFormat.Alignment = FN.GetAlign(App.ListProject.HeadLine.Alignment);
+                sfFormat.FormatFlags = StringFormatFlags.NoWrap;
                 g.DrawString(ReplaceWildeCards(App.ListProject.HeadLine.Text), 
                                                oPrintFont, 
                                                Brushes.Black, 
@@ -267,8 +276,8 @@ namespace ListPrinter
             iLine += 2;
             rect.Y += fFontHeight * 2.0f;
 
-            // The dash row is drawn only when header rows exist. That matches the four-line
-            // allowance used in the page-count formula.
+            // The dash row is drawn only when header rows exist, and the page-count formula
+            // allows for it only then.
             if (App.ListProject.LastHeader > 0)
             {
                 for (int i = 0; i < App.ListProject.LastHeader; i++)
@@ -298,6 +307,7 @@ namespace ListPrinter
             using (StringFormat sfFormat = new StringFormat())
             {
                 sfFormat.Alignment = FN.GetAlign(App.ListProject.FootLine.Alignment);
+                sfFormat.FormatFlags = StringFormatFlags.NoWrap;
                 g.DrawString(ReplaceWildeCards(App.ListProject.FootLine.Text),      
                                                oPrintFont, 
                                                Brushes.Black, 

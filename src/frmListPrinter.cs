@@ -36,9 +36,10 @@ namespace ListPrinter
                 int        width = bounds.Width;
                 int        height = bounds.Height;
                 // Clamp the saved window into the primary screen so it never opens off-screen.
-                // Example: left 1800, width 400 on a 1920-wide screen gives width 120.
-                if ( left < 0 ) { left = 0; }
-                if ( top  < 0 ) { top  = 0; }
+                // Example: left 1800, width 400 on a 1920-wide screen gives width 120; a window
+                // that starts beyond the screen moves to its edge.
+                if ( left < 0 || left >= Screen.PrimaryScreen.Bounds.Width ) { left = 0; }
+                if ( top  < 0 || top >= Screen.PrimaryScreen.Bounds.Height ) { top  = 0; }
                 if ( left + width > Screen.PrimaryScreen.Bounds.Width )
                 {
                     width = Screen.PrimaryScreen.Bounds.Width - left;
@@ -152,9 +153,6 @@ namespace ListPrinter
             else
             {
                 App.Generator.Save(App.ListProject.OutpuFileName);
-                // Writing the output file also marks the project modified, unlike saving the
-                // project.
-                FN.Modified = true;
                 FN.SetMenu();
             }
         }

@@ -163,12 +163,16 @@ namespace ListPrinter
             // Draw the printable area
             Rectangle oRect = new Rectangle(oBounds.Left + iLeft, oBounds.Top + iTop, oBounds.Width - 1 - iLeft - iRight, oBounds.Height - 1 - iTop - iBottom);
             e.Graphics.DrawRectangle(oPen, oRect);
+            oPen.Dispose();
             // Shrinks the text area to lie inside the dashed line.
             oRect.Offset(1, 1);
             oRect.Inflate(-2, -2);
 
             // Fill the printable area with sample text
-            TextRenderer.DrawText(e.Graphics, new StringBuilder().Insert(0, this.GetType().Assembly.ToString() + " \t", 14).ToString(), new Font("Arial", 3f), oRect, SystemColors.WindowText, TextFormatFlags.WordBreak);
+            using (Font oFont = new Font("Arial", 3f))
+            {
+                TextRenderer.DrawText(e.Graphics, new StringBuilder().Insert(0, this.GetType().Assembly.ToString() + " \t", 14).ToString(), oFont, oRect, SystemColors.WindowText, TextFormatFlags.WordBreak);
+            }
         }
 
         /// <summary>

@@ -94,6 +94,7 @@ namespace ListPrinter
                 // This blocks the UI thread until the editor closes, so the text is read back only
                 // after the user has saved and quit.
                 oProcess.WaitForExit();
+                oProcess.Dispose();
                 // Assigning the text fires txtFirstPage_TextChanged, which refreshes the tab icon
                 // and the OK button state.
                 txtFirstPage.Text = System.IO.File.ReadAllText(oTempfile);

@@ -76,10 +76,12 @@ namespace ListPrinter.Tests
             {
                 App.ListProject = new ProjectItem { CsvSeparator = ";" };
                 string csv = Path.Combine(program.Folder, "b.csv");
-                File.WriteAllText(csv, "\"Schraube\";=\"007\";\"sagt \"\"hallo\"\"\";ä\r\n", Encoding.GetEncoding("Windows-1252"));
+                File.WriteAllText(csv, "\"Schraube\";=\"007\";\"sagt \"\"hallo\"\"\";ä\r\n=\";\";\";\"\r\n", Encoding.GetEncoding("Windows-1252"));
 
-                FN.Load(new[] { csv });
+                Assert.True(FN.Load(new[] { csv }));
                 Assert.Equal(new[] { "Schraube", "007", "sagt \"hallo\"", "ä" }, App.Generator.Lines.ItemArray(0));
+                // Quoted separators split apart leave cells of a lone quote, kept as they are.
+                Assert.Equal(new[] { "=\"", "\"", "\"", "\"" }, App.Generator.Lines.ItemArray(1));
                 Assert.Equal(ListAlign.Left, App.Generator.Lines[0][1].Align);
 
                 // DIF: BOT starts a row, a string cell is "1,0" and its text, a number "0,value" and

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +42,22 @@ namespace ListPrinter.Tests
         }
 
         [Fact]
+        public void WindowLastClosedBeyondTheScreenOpensOnIt()
+        {
+            using (new Program())
+            {
+                Rectangle screen = Screen.PrimaryScreen.Bounds;
+                ListPrinter.Properties.Settings.Default.SaveAppRect = true;
+                ListPrinter.Properties.Settings.Default.AppRect = new Rectangle(screen.Width + 100, screen.Height + 100, 400, 300);
+
+                App.MainForm = new frmListPrinter();
+                App.MainForm.Show();
+
+                Assert.Equal(new Rectangle(0, 0, 400, 300), App.MainForm.Bounds);
+            }
+        }
+
+        [Fact]
         public void NewProjectClearsListAndProject()
         {
             using (Program program = new Program(window: true))
@@ -66,6 +83,8 @@ namespace ListPrinter.Tests
                 FN.Modified = true;
                 bool result = true;
                 Program.Answer(DialogResult.Cancel, () => result = FN.SaveFirst());
+                Assert.False(result);
+                Program.Answer(DialogResult.Yes, () => result = FN.SaveFirst(), DialogResult.Cancel);
                 Assert.False(result);
                 Program.Answer(DialogResult.No, () => result = FN.SaveFirst());
                 Assert.True(result);

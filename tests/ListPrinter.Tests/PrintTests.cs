@@ -67,6 +67,15 @@ namespace ListPrinter.Tests
                 string time = Replace("&U");
                 Assert.Contains(time, new[] { before, DateTime.Now.ToShortTimeString() });
 
+                // The page count allows for the header rows and their dash row, so the first list
+                // that needs a second page counts two.
+                int rows = 3;
+                while (PrintedPages() == 1)
+                {
+                    FN.Load(new[] { program.Write("small.txt", List(++rows)) });
+                }
+                Assert.Equal("2", Replace("&A"));
+
                 // A cover page that is longer than a page carries on to the next one.
                 App.ListProject.FirstPage = new ProjectFirstPage(string.Join("\r\n", Enumerable.Repeat("Zeile", 200)), HorizontalAlignment.Left);
                 Assert.True(PrintedPages() >= 3);
@@ -90,6 +99,11 @@ namespace ListPrinter.Tests
                 Assert.Same(App.Generator.PrintDocument, ((PrintPreviewDialog)preview).Document);
                 Assert.Same(before, App.Generator.PrintDocument.PrintController);
                 Assert.Equal("1", Replace("&A"));
+
+                // The preview's own print button prints the document again from its first page.
+                App.Generator.PrintDocument.PrintController = new PreviewPrintController();
+                App.Generator.PrintDocument.Print();
+                Assert.Equal("2", Replace("&S"));
             }
         }
 

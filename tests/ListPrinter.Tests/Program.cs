@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -70,18 +71,23 @@ namespace ListPrinter.Tests
         }
 
         /// <summary>
-        /// Runs the action; once it shows a modal dialog or message box, hands that to onDialog.
+        /// Runs the action; hands each modal dialog or message box it shows to onDialog, up to dialogs of them.
         /// </summary>
-        public static void WhileOpen(Action<Form> onDialog, Action action)
+        public static void WhileOpen(Action<Form> onDialog, Action action, int dialogs = 1)
         {
+            List<Form> handled = new List<Form>();
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form != App.MainForm && !form.IsDisposed && form.Visible && form.Modal)
+                    if (form != App.MainForm && !form.IsDisposed && form.Visible && form.Modal && !handled.Contains(form))
                     {
-                        timer.Stop();
+                        handled.Add(form);
+                        if (handled.Count == dialogs)
+                        {
+                            timer.Stop();
+                        }
                         onDialog(form);
                         return;
                     }
@@ -98,9 +104,13 @@ namespace ListPrinter.Tests
             }
         }
 
-        public static void Answer(DialogResult answer, Action action)
+        /// <summary>
+        /// Answers the first dialog that the action shows, and each that follows it with the next of then.
+        /// </summary>
+        public static void Answer(DialogResult answer, Action action, params DialogResult[] then)
         {
-            WhileOpen(form => form.DialogResult = answer, action);
+            Queue<DialogResult> answers = new Queue<DialogResult>(new[] { answer }.Concat(then));
+            WhileOpen(form => form.DialogResult = answers.Dequeue(), action, answers.Count);
         }
 
         public static T Find<T>(Control form, string name) where T : Control

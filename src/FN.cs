@@ -12,7 +12,7 @@ using Toolbox;
 
 namespace ListPrinter {
   public static class FN {
-    internal static RichTextBox ListListBox;
+    internal static RichTextBox ListTextBox;
     internal static string FileName;
     internal static bool Modified;
     // ------------------------------------
@@ -59,14 +59,14 @@ namespace ListPrinter {
     /// Create new list from loaded files.
     /// </summary>
     internal static void CreateNewList() {
-      ListListBox.Clear();
+      ListTextBox.Clear();
       for(int i = 0; i < App.Generator.Lines.Count; i++) {
         // A dash line is put above the line at LastHeader, unless that line already consists only
         // of dashes or blanks, so a header rule is never doubled.
         if(i == App.ListProject.LastHeader && !IsDashOrBlank(App.Generator.Lines[i].ToString())) {
-          ListListBox.AppendText(App.Generator.GetDashes() + "\r\n");
+          ListTextBox.AppendText(App.Generator.GetDashes() + "\r\n");
         }
-        ListListBox.AppendText(App.Generator.Lines[i] + "\r\n");
+        ListTextBox.AppendText(App.Generator.Lines[i] + "\r\n");
       }
     }
 
@@ -482,13 +482,13 @@ namespace ListPrinter {
     }
     // --------------------------------------------
     internal static void RunSilent(string[] args) {
-      foreach(string FileName in args) {
+      foreach(string argFileName in args) {
         // Wir akzeptieren nur speziell gekennzeichnete Dateien !
-        if(string.Compare(Path.GetExtension(FileName), ".lpp", true) == 0) {
+        if(string.Compare(Path.GetExtension(argFileName), ".lpp", true) == 0) {
           // Wir testen, ob die Datei existiert ...
-          if(File.Exists(FileName)) {
+          if(File.Exists(argFileName)) {
             // Wir laden die angegebene Datei ...
-            if(LoadLpp(FileName)) {
+            if(LoadLpp(argFileName)) {
               // Laden der Input-Dateien und Generieren ...
               if(Load(App.ListProject.InputFileNames)) {
                 // Wir sichern oder drucken die aktuelle Liste ...
@@ -496,7 +496,7 @@ namespace ListPrinter {
                   // Save output needs an output file name in the project; otherwise only a log
                   // entry is written.
                   if(BString.IsNullOrEmpty(App.ListProject.OutpuFileName)) {
-                    App.Log.WriteLine(ListPrinter.Properties.Resources.ErrNoOutputFile, FileName);
+                    App.Log.WriteLine(ListPrinter.Properties.Resources.ErrNoOutputFile, argFileName);
                   }
                   else {
                     if(App.Generator.Save(App.ListProject.OutpuFileName)) {
@@ -506,18 +506,18 @@ namespace ListPrinter {
                 }
                 else {
                   if(App.Generator.Print()) {
-                    App.Log.WriteLine(ListPrinter.Properties.Resources.LogPrint, FileName);
+                    App.Log.WriteLine(ListPrinter.Properties.Resources.LogPrint, argFileName);
                   }
                 }
               }
             }
           }
           else {
-            App.Log.WriteLine(ListPrinter.Properties.Resources.ErrFileNotFound, FileName);
+            App.Log.WriteLine(ListPrinter.Properties.Resources.ErrFileNotFound, argFileName);
           }
         }
         else {
-          App.Log.WriteLine(ListPrinter.Properties.Resources.ErrFileNotLpp, FileName);
+          App.Log.WriteLine(ListPrinter.Properties.Resources.ErrFileNotLpp, argFileName);
         }
       }
     }

@@ -220,7 +220,7 @@ namespace ListPrinter
                 // page because iCurrentFirstPageLine is kept in the field.
                 while (iLine < iLinesPerPage - 1 && iCurrentFirstPageLine < sFirstPageLines.Length)
                 {
-                    g.DrawString(ReplaceWildeCards(sFirstPageLines[iCurrentFirstPageLine]),
+                    g.DrawString(ReplaceWildcards(sFirstPageLines[iCurrentFirstPageLine]),
                                                                  this.oPrintFont, 
                                                                  Brushes.Black, 
                                                                  rect, 
@@ -265,7 +265,7 @@ namespace ListPrinter
             {
                 sfFormat.Alignment = FN.GetAlign(App.ListProject.HeadLine.Alignment);
                 sfFormat.FormatFlags = StringFormatFlags.NoWrap;
-                g.DrawString(ReplaceWildeCards(App.ListProject.HeadLine.Text), 
+                g.DrawString(ReplaceWildcards(App.ListProject.HeadLine.Text), 
                                                oPrintFont, 
                                                Brushes.Black, 
                                                rect,
@@ -308,14 +308,14 @@ namespace ListPrinter
             {
                 sfFormat.Alignment = FN.GetAlign(App.ListProject.FootLine.Alignment);
                 sfFormat.FormatFlags = StringFormatFlags.NoWrap;
-                g.DrawString(ReplaceWildeCards(App.ListProject.FootLine.Text),      
+                g.DrawString(ReplaceWildcards(App.ListProject.FootLine.Text),      
                                                oPrintFont, 
                                                Brushes.Black, 
                                                rect,
                                                sfFormat);
             }
         }
-        private string ReplaceWildeCards(string Line)
+        private string ReplaceWildcards(string Line)
         {
             StringBuilder sb = new StringBuilder();
 

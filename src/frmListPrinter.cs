@@ -51,7 +51,7 @@ namespace ListPrinter
                 Bounds = new Rectangle(left, top, width, height);
             }
             // FN writes the list into this box, so it must be set before SetMenu or any load runs.
-            FN.ListListBox = rtbListPrinter;
+            FN.ListTextBox = rtbListPrinter;
             FN.SetMenu();
         }
 
@@ -80,7 +80,7 @@ namespace ListPrinter
             if ( FN.SaveFirst() )
             {
                 App.ListProject = null;
-                FN.ListListBox.Clear();
+                FN.ListTextBox.Clear();
                 App.Generator.Clear();
                 FN.SetCaption(null);
                 FN.SetMenu();

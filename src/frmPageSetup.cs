@@ -49,12 +49,12 @@ namespace ListPrinter
         /// <summary>
         /// Unwraps the selected combo item back to the printing PaperSize.
         /// </summary>
-        private PaperSize cmbSize_SelectedItem
+        private PaperSize SelectedPaperSize
         {
             get { return ((BPaperSize)cmbSize.SelectedItem).PaperSize; }
         }
 
-        private PaperSource cmbSource_SelectedItem
+        private PaperSource SelectedPaperSource
         {
             get { return ((BPaperSource)cmbSource.SelectedItem).PaperSource; }
         }
@@ -148,7 +148,7 @@ namespace ListPrinter
         {
             Pen oPen = new Pen(SystemColors.ControlDarkDark);
             oPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-            PaperSize oSize = cmbSize_SelectedItem;
+            PaperSize oSize = SelectedPaperSize;
             Rectangle oBounds = ((Control)sender).ClientRectangle;
             float fScaleX = (float)oSize.Width / (float)oBounds.Width;
             float fScaleY = (float)oSize.Height / (float)oBounds.Height;
@@ -278,8 +278,8 @@ namespace ListPrinter
             {
                 // check if it's changed and only then enable the OK button
                 this.btnOK.Enabled =
-                    (cmbSize_SelectedItem.PaperName != sPaperSize) ||
-                    (cmbSource_SelectedItem.SourceName != sPaperSource) ||
+                    (SelectedPaperSize.PaperName != sPaperSize) ||
+                    (SelectedPaperSource.SourceName != sPaperSource) ||
                     (rdbLandscape.Checked != bLandscape) ||
                     (nudLeft.Value != dLeft) ||
                     (nudRight.Value != dRight) ||
@@ -300,13 +300,13 @@ namespace ListPrinter
         private void btnOK_Click(object sender, EventArgs e)
         {
             PageSettings oSettings = App.Generator.PrintDocument.DefaultPageSettings;
-            if (cmbSize_SelectedItem.PaperName != sPaperSize)
+            if (SelectedPaperSize.PaperName != sPaperSize)
             {
-                oSettings.PaperSize = cmbSize_SelectedItem;
+                oSettings.PaperSize = SelectedPaperSize;
             }
-            if (cmbSource_SelectedItem.SourceName != sPaperSource)
+            if (SelectedPaperSource.SourceName != sPaperSource)
             {
-                oSettings.PaperSource = cmbSource_SelectedItem;
+                oSettings.PaperSource = SelectedPaperSource;
             }
             if (rdbLandscape.Checked != bLandscape)
             {

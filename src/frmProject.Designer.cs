@@ -748,7 +748,7 @@ namespace ListPrinter
             this.tsbTextEditor.BackgroundImage = null;
             this.tsbTextEditor.Image = global::ListPrinter.Properties.Resources.Notepad;
             this.tsbTextEditor.Name = "tsbTextEditor";
-            this.tsbTextEditor.Click += new System.EventHandler(this.menTextEditor);
+            this.tsbTextEditor.Click += new System.EventHandler(this.tsbTextEditor_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1010,7 +1010,7 @@ namespace ListPrinter
             this.hlpProject.SetShowHelp(this, ((bool)(resources.GetObject("$this.ShowHelp"))));
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.Load += new System.EventHandler(this.frmProperties_Load);
+            this.Load += new System.EventHandler(this.frmProject_Load);
             this.tbcMain.ResumeLayout(false);
             this.tabProject.ResumeLayout(false);
             this.grbGeneral.ResumeLayout(false);

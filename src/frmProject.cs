@@ -42,7 +42,7 @@ namespace ListPrinter
             tabProject.ImageIndex = createNew ? 0 : 1;
         }
 
-        private void frmProperties_Load(object sender, EventArgs e)
+        private void frmProject_Load(object sender, EventArgs e)
         {
             FN.GenerateBComboBoxItems(cmbOutputType);
             // Load fires TextChanged and ValueChanged on the controls while it fills them.
@@ -81,23 +81,23 @@ namespace ListPrinter
             }
         }
 
-        private void menTextEditor(object sender, EventArgs e)
+        private void tsbTextEditor_Click(object sender, EventArgs e)
         {
-            string oTempfile = System.IO.Path.GetTempFileName();
+            string sTempFile = System.IO.Path.GetTempFileName();
             try
             {
-                System.IO.File.WriteAllText(oTempfile, txtFirstPage.Text);
+                System.IO.File.WriteAllText(sTempFile, txtFirstPage.Text);
                 // A null UserEditor falls back to NotePad.exe, but an empty string does not and is
                 // passed to Process.Start as it is. Any failure to start the editor ends in the
                 // catch block below.
-                System.Diagnostics.Process oProcess = System.Diagnostics.Process.Start(Properties.Settings.Default.UserEditor == null ? "NotePad.exe" : Properties.Settings.Default.UserEditor, oTempfile);
+                System.Diagnostics.Process oProcess = System.Diagnostics.Process.Start(Properties.Settings.Default.UserEditor == null ? "NotePad.exe" : Properties.Settings.Default.UserEditor, sTempFile);
                 // This blocks the UI thread until the editor closes, so the text is read back only
                 // after the user has saved and quit.
                 oProcess.WaitForExit();
                 oProcess.Dispose();
                 // Assigning the text fires txtFirstPage_TextChanged, which refreshes the tab icon
                 // and the OK button state.
-                txtFirstPage.Text = System.IO.File.ReadAllText(oTempfile);
+                txtFirstPage.Text = System.IO.File.ReadAllText(sTempFile);
             }
             catch (Exception oErr)
             {
@@ -107,8 +107,8 @@ namespace ListPrinter
             {
                 // The finally block removes the temp file created by GetTempFileName on every
                 // path, including when the write or the editor launch throws.
-                if (System.IO.File.Exists(oTempfile))
-                    System.IO.File.Delete(oTempfile);
+                if (System.IO.File.Exists(sTempFile))
+                    System.IO.File.Delete(sTempFile);
             }
         }
 

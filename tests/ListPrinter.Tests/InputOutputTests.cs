@@ -24,7 +24,7 @@ namespace ListPrinter.Tests
                     "Müller    12,50  01.02.2024   true",
                     "Koeln   1084795",
                     "",
-                }, FN.ListListBox.Lines);
+                }, FN.ListTextBox.Lines);
             }
         }
 

@@ -29,14 +29,14 @@ namespace ListPrinter.Tests
             {
                 App.ListProject = new ProjectItem { LastHeader = 2, Spaces = 1 };
                 FN.Load(new[] { program.Write("a.txt", "A\tB", "a\tb", "1\t2") });
-                Assert.Equal(new[] { "A B", "a b", "- -", "1 2", "" }, FN.ListListBox.Lines);
+                Assert.Equal(new[] { "A B", "a b", "- -", "1 2", "" }, FN.ListTextBox.Lines);
                 string output = Path.Combine(program.Folder, "out.txt");
                 App.Generator.Save(output);
                 Assert.Equal(new[] { "A B", "a b", "- -", "1 2" }, File.ReadAllLines(output));
 
                 // A file whose first body line is a rule of its own gets no second one in the window.
                 FN.Load(new[] { program.Write("b.txt", "A\tB", "a\tb", "-\t-", "1\t2") });
-                Assert.Equal(new[] { "A B", "a b", "- -", "1 2", "" }, FN.ListListBox.Lines);
+                Assert.Equal(new[] { "A B", "a b", "- -", "1 2", "" }, FN.ListTextBox.Lines);
 
                 // With no header rows the file has no rule.
                 App.ListProject.LastHeader = 0;

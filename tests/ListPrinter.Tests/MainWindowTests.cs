@@ -37,7 +37,7 @@ namespace ListPrinter.Tests
 
                 Assert.Equal("ListPrinter [a.lpp]", App.MainForm.Text);
                 Assert.Equal(OutputType.Printer, App.ListProject.OutputType);
-                Assert.Equal(new[] { "Name   Wert", "----   ----", "x         1", "" }, FN.ListListBox.Lines);
+                Assert.Equal(new[] { "Name   Wert", "----   ----", "x         1", "" }, FN.ListTextBox.Lines);
             }
         }
 
@@ -70,7 +70,7 @@ namespace ListPrinter.Tests
                 Assert.Null(App.ListProject);
                 Assert.Equal(0, App.Generator.Count);
                 Assert.Empty(App.Generator.ColumnWidths);
-                Assert.Equal("", FN.ListListBox.Text);
+                Assert.Equal("", FN.ListTextBox.Text);
             }
         }
 

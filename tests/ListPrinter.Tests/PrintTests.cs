@@ -28,7 +28,7 @@ namespace ListPrinter.Tests
 
         private static string Replace(string line)
         {
-            MethodInfo method = typeof(ListGenerator).GetMethod("ReplaceWildeCards", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo method = typeof(ListGenerator).GetMethod("ReplaceWildcards", BindingFlags.NonPublic | BindingFlags.Instance);
             return (string)method.Invoke(App.Generator, new object[] { line });
         }
 

@@ -22,7 +22,7 @@ namespace ListPrinter.Tests
                 Assert.Equal(3, App.ListProject.Spaces);
                 Assert.Equal("|", App.ListProject.CsvSeparator);
                 Assert.True(FN.Modified);
-                Assert.Equal(new[] { "A   B", "-   -", "1   2", "" }, FN.ListListBox.Lines);
+                Assert.Equal(new[] { "A   B", "-   -", "1   2", "" }, FN.ListTextBox.Lines);
             }
         }
 

@@ -572,7 +572,7 @@ namespace ListPrinter {
       }
       // The last top menu is the info menu; all its entries but the first are removed so
       // AddUBSItems can add them again in the new language without duplicates.
-      var infoMenu = (ToolStripMenuItem)App.MainForm.MainMenuStrip.Items[(App.MainForm.MainMenuStrip.Items.Count - 1)];
+      var infoMenu = (ToolStripMenuItem)App.MainForm.MainMenuStrip.Items[App.MainForm.MainMenuStrip.Items.Count - 1];
       for(int i = infoMenu.DropDownItems.Count - 1; i > 0; i--) {
         infoMenu.DropDownItems.RemoveAt(i);
       }

@@ -111,7 +111,7 @@ namespace ListPrinter
             {
                 oPrintFont.Dispose();
             }
-            oPrintFont = new Font("Courier New", (float)Properties.Settings.Default.GeneralFontSize);
+            oPrintFont = new Font("Courier New", Properties.Settings.Default.GeneralFontSize);
             oPrintDocument.DocumentName = FN.GetCurrentProjectName();
 
             ProjectFirstPage fp = App.ListProject.FirstPage;
@@ -199,7 +199,7 @@ namespace ListPrinter
             // over therefore continues on the next page only if list lines remain. The first body
             // page starts at LastHeader, because header rows are reprinted on every page and are
             // not body lines.
-            e.HasMorePages = (iCurrentLine >= this.Count) ? false : true;
+            e.HasMorePages = iCurrentLine < this.Count;
         }
         private void PrintFirstPage(Graphics g, float fFontHeight,
                                     float fLeftMargin,
@@ -258,7 +258,7 @@ namespace ListPrinter
                 // their dash row. Example: 60 lines per page, 2 header rows and 102 lines give
                 // ceil(100 / 53) = 2 pages. If the divisor is zero or below, Math.Max still yields
                 // at least 1.
-                iPages = Math.Max(1, (int)Math.Ceiling((double)(this.oLines.Count - App.ListProject.LastHeader) / (double)(iLinesPerPage - 4 - App.ListProject.LastHeader - (App.ListProject.LastHeader > 0 ? 1 : 0))));
+                iPages = Math.Max(1, (int)Math.Ceiling((double)(this.oLines.Count - App.ListProject.LastHeader) / (iLinesPerPage - 4 - App.ListProject.LastHeader - (App.ListProject.LastHeader > 0 ? 1 : 0))));
             }
 
             using (StringFormat sfFormat = new StringFormat())

@@ -88,7 +88,7 @@ namespace ListPrinter
 			if(!string.IsNullOrEmpty(sSize))
 			{
 				// change font size
-				lblFontSize.Font = new Font(lblFontSize.Font.Name,(float)Convert.ToInt32(sSize));
+				lblFontSize.Font = new Font(lblFontSize.Font.Name,Convert.ToInt32(sSize));
 				Item_Changed(sender, e);
 			}
 		}

@@ -68,7 +68,6 @@ namespace ListPrinter
         private string sPaperSource;
         private bool bLandscape;
         private decimal dLeft, dRight, dTop, dBottom;
-        private Margins oMargins = new Margins();
         private string sHeadLine;
         private string sFootLine;
         private HorizontalAlignment oHeadAlign;
@@ -81,14 +80,12 @@ namespace ListPrinter
             if (bStart)
             {
                 // Swap the Margins Left and Top AND Right and Bottom
-                decimal dValue1 = nudLeft.Value;
-                decimal dValue2 = nudRight.Value;
-                decimal dValue3 = nudTop.Value;
-                decimal dValue4 = nudBottom.Value;
-                nudLeft.Value = dValue3;
-                nudRight.Value = dValue4;
-                nudTop.Value = dValue1;
-                nudBottom.Value = dValue2;
+                decimal dOldLeft = nudLeft.Value;
+                decimal dOldRight = nudRight.Value;
+                nudLeft.Value = nudTop.Value;
+                nudRight.Value = nudBottom.Value;
+                nudTop.Value = dOldLeft;
+                nudBottom.Value = dOldRight;
             }
         }
 
@@ -127,10 +124,10 @@ namespace ListPrinter
 
 
             // Fill in the Margins in Millimetres
-            nudLeft.Value = dLeft = Convert.ToDecimal(Convert.ToInt32((float)oSettings.Margins.Left / 3.937));
-            nudRight.Value = dRight = Convert.ToDecimal(Convert.ToInt32((float)oSettings.Margins.Right / 3.937));
-            nudTop.Value = dTop = Convert.ToDecimal(Convert.ToInt32((float)oSettings.Margins.Top / 3.937));
-            nudBottom.Value = dBottom = Convert.ToDecimal(Convert.ToInt32((float)oSettings.Margins.Bottom / 3.937));
+            nudLeft.Value = dLeft = Convert.ToDecimal(Convert.ToInt32(oSettings.Margins.Left / 3.937));
+            nudRight.Value = dRight = Convert.ToDecimal(Convert.ToInt32(oSettings.Margins.Right / 3.937));
+            nudTop.Value = dTop = Convert.ToDecimal(Convert.ToInt32(oSettings.Margins.Top / 3.937));
+            nudBottom.Value = dBottom = Convert.ToDecimal(Convert.ToInt32(oSettings.Margins.Bottom / 3.937));
 
             txtHeadline.Text = sHeadLine = ListPrinter.Properties.Settings.Default.HeadLine;
             txtFootline.Text = sFootLine = ListPrinter.Properties.Settings.Default.FootLine;
@@ -150,8 +147,8 @@ namespace ListPrinter
             oPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             PaperSize oSize = SelectedPaperSize;
             Rectangle oBounds = ((Control)sender).ClientRectangle;
-            float fScaleX = (float)oSize.Width / (float)oBounds.Width;
-            float fScaleY = (float)oSize.Height / (float)oBounds.Height;
+            float fScaleX = (float)oSize.Width / oBounds.Width;
+            float fScaleY = (float)oSize.Height / oBounds.Height;
             // Paper sizes are in hundredths of an inch, so the scale is those units per preview
             // pixel. A 827-wide sheet on a 200-pixel panel gives 4.135, and a 10 mm margin becomes
             // 10 * 3.937 / 4.135, about 10 pixels.
@@ -267,7 +264,7 @@ namespace ListPrinter
         {
             if (!bStart)
             {
-                ((rdbLandscape.Checked ? panLandscapePrint : panPortraitPaint)).Refresh();
+                (rdbLandscape.Checked ? panLandscapePrint : panPortraitPaint).Refresh();
                 Item_Changed(sender, e);
             }
         }

@@ -259,7 +259,7 @@ namespace ListPrinter
         }
 
         /// <summary>
-        /// Trennzeichen für das Texformat
+        /// Trennzeichen für das Textformat
         /// </summary>
         public string TextSeparator
         {
@@ -322,17 +322,13 @@ namespace ListPrinter
         private int iSpaces = ListPrinter.Properties.Settings.Default.ProjectSpaces;
 
         /// <summary>
-        /// Anzahl Zeilen auf der letzten Seite
+        /// Anzahl Überschriftszeilen der Liste
         /// </summary>
         public int LastHeader
         {
             get { return iLastHeader; }
             set { iLastHeader = value; }
         }
-        /// <summary>
-        /// The summary speaks of lines on the last page, but the name speaks of a header; this
-        /// class only stores the number.
-        /// </summary>
         private int iLastHeader = ListPrinter.Properties.Settings.Default.ProjectLastHeader;
 
         /// <summary>

@@ -344,7 +344,7 @@ namespace ListPrinter {
     // ------------------------------------
 
     /// <summary>
-    /// Prüft, ob der Text nur nur aus '-' oder Leerzeichen besteht.
+    /// Prüft, ob der Text nur aus '-' oder Leerzeichen besteht.
     /// </summary>
     /// <param name="Text">Text</param>
     private static bool IsDashOrBlank(string Text) {
@@ -651,7 +651,7 @@ namespace ListPrinter {
       return App.ListProject.GetTextSeparator();
     }
     /// <summary>
-    /// Returns Project-Item CVS-Separator only.
+    /// Returns Project-Item CSV-Separator only.
     /// </summary>
     private static string GetCsvSeparator() {
       if(App.ListProject == null) {
